@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using PritaDex.CommonControls.Filtering;
+using PritaDex.Utilities;
+using PritaDex.Wpf.Extensions.Converters;
+
+namespace PritaDex.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+    public partial class FilterRuleUserControl : UserControl
+    {
+        /// <summary>
+        /// InitializeComponent creates cbSearchBy, cbFilterCriterias and tbSearch, which stay null
+        /// before this call.
+        /// </summary>
+        public FilterRuleUserControl()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using PritaDex.CommonControls.Filtering.Implementations.RecursiveFilter;
+using PritaDex.Utilities;
+using PritaDex.Wpf.Extensions.Converters;
+
+namespace PritaDex.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+	public partial class FilterSetUserControlAutoSize : UserControl
+	{
+		/// <summary>
+		/// InitializeComponent loads this control's XAML layout, so it must run before any child
+		/// element is used.
+		/// </summary>
+		public FilterSetUserControlAutoSize()
+		{
+			InitializeComponent();
+		}
+	}
+}

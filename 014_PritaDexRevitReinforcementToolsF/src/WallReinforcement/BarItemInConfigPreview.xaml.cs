@@ -1,0 +1,48 @@
+using System.ComponentModel;
+
+using System.Windows.Controls;
+
+namespace PritaDex.Revit.ReinforcementTools.Forms.WallReinforcement {
+    /// <summary>
+    /// Interaction logic for BarItemInConfigPreview.xaml
+    /// </summary>
+    public partial class BarItemInConfigPreview : UserControl {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="BarItemInConfigPreview"/> class.
+        /// </summary>
+        public BarItemInConfigPreview() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Any property change rebuilds the preview, whatever its name.
+        /// </summary>
+        private void OnCustomConnectionChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs) {
+            GeneratePreviewData();
+        }
+        private void GeneratePreviewData() {
+
+            try {
+                // The preview shows whatever this control is bound to. Any exception is dropped,
+                // leaving the earlier context.
+                this.joinPreviewControl.DataContext = this.DataContext;
+            }
+            catch { }
+
+        }
+
+        /// <summary>
+        /// Property changed
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged;
+        /// <summary>
+        /// Called on Property changed
+        /// </summary>
+        protected virtual void OnPropertyChanged(string propertyName) {
+            // With no subscribers nothing is raised.
+            if (this.PropertyChanged != null) {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
