@@ -1,9 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using PritaDex.Wpf.Preload;
-using Autodesk.Revit.Attributes;
 using PritaDex.HelpWindow.ToolTipModlessWindow;
-using CommandData = Autodesk.Revit.UI.ExternalCommandData;
 
 namespace PritaDex.CommonControls.LoadFamilies
 {

@@ -6,7 +6,7 @@ namespace PritaDex.CommonControls.LoadFamilies
 {
     public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
     {
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
 
 
         /// <summary>
@@ -17,7 +17,7 @@ namespace PritaDex.CommonControls.LoadFamilies
         
         public string DisplayColumnCaption { get; set; }
 
-        public List<MultiSelectItemModel<T>> Items
+        public List<SelectItemModel<T>> Items
         {
             get { return _items; }
             // Only replacing the whole list notifies. Adding to or removing from this List does
@@ -25,6 +25,5 @@ namespace PritaDex.CommonControls.LoadFamilies
             set { _items = value; OnPropertyChanged("Items"); }
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
     }
 }

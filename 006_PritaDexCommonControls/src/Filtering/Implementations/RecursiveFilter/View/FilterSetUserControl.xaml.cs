@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using PritaDex.CommonControls.Filtering.Implementations.RecursiveFilter;
-using PritaDex.Utilities;
-using PritaDex.Wpf.Extensions.Converters;
 
 namespace PritaDex.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,0 +1,9 @@
+namespace PritaDex.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}
+
+public class FaceInfo
+{
+}

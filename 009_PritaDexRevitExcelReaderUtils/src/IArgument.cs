@@ -1,0 +1,7 @@
+namespace PritaDex.Extensions
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace PritaDex.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    Default,
+    Sloped
+}
