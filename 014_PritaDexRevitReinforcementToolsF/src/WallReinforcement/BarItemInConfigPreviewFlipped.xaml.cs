@@ -12,6 +12,11 @@ namespace PritaDex.Revit.ReinforcementTools.Forms.WallReinforcement {
         /// </summary>
         public BarItemInConfigPreviewFlipped() {
             InitializeComponent();
+            // The preview follows the data: a new DataContext is watched for its changes.
+            DataContextChanged += (sender, e) => {
+                if (e.OldValue is INotifyPropertyChanged oldData) oldData.PropertyChanged -= OnCustomConnectionChanged;
+                if (e.NewValue is INotifyPropertyChanged newData) newData.PropertyChanged += OnCustomConnectionChanged;
+            };
         }
 
         /// <summary>

@@ -1,11 +1,10 @@
 using Ac.Mui;
-using PritaDex.Common.Classes.Families.Interfaces;
+using Localization = Ac.Mui.Localization;
 using PritaDex.CommonControls.UI.TreeConfiguration.Classes;
 using PritaDex.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 using PritaDex.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 using PritaDex.Revit.ReinforcementTools.Annotations;
 using PritaDex.Revit.ReinforcementTools.ConfigUtilities;
-using PritaDex.Revit.ReinforcementTools.ObjectModels;
 using PritaDex.Revit.ReinforcementTools.ReinforcementParameters;
 using PritaDex.Revit.ReinforcementTools.ReinforcementParameters.Model.Wall;
 using PritaDex.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Wall;
