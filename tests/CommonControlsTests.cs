@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -20,7 +19,7 @@ namespace PritaDex.Tests
         }
 
         [Fact]
-        public void JsonIsReadFromAUrl()
+        public async Task JsonIsReadFromAUrl()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -38,7 +37,7 @@ namespace PritaDex.Tests
             });
 
             var library = JsonDeserializer<Library>.DeserializeJsonFromUrl($"http://127.0.0.1:{port}/libraries");
-            Assert.True(serve.Wait(TimeSpan.FromSeconds(10)));
+            await serve;
             Assert.Equal("Doors", library.Name);
             Assert.Equal(12, library.Families);
         }
