@@ -57,14 +57,16 @@ namespace PritaDex.Revit.InsertExtensions.Model.Base
             (Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
             var start = intersectionLine.GetEndPoint(0);
+            var rays = intersectionSearchDirections
+                .Select(direction => Line.CreateBound(start, start + direction.Normalize() * _rule.IntersectionMaxDistance))
+                .ToList();
             foreach (var found in _elementSearcher.Search(_elementHost, _rule))
             {
                 if (found.Item1.Location is not LocationCurve { Curve: Line line })
                     continue;
                 var elementLine = line.CreateTransformed(found.Item2);
-                foreach (var direction in intersectionSearchDirections)
+                foreach (var ray in rays)
                 {
-                    var ray = Line.CreateBound(start, start + direction.Normalize() * _rule.IntersectionMaxDistance);
                     var point = Intersect(ray, elementLine);
                     if (point != null && (elementPlanes == null || elementPlanes.Count == 0
                                           || elementPlanes.Any(plane => IsOnPlane(point, plane))))
