@@ -104,7 +104,7 @@ namespace PritaDex.Revit.ReinforcementTools.ReinforcementParameters.Model.Wall
     /// </summary>
     public class WallPerimeterUStirrup
     {
-        public WallPerimeterUStirrup()
+        public WallPerimeterUStirrup() : this(OwnerProperty.None)
         {
         }
 
@@ -113,7 +113,7 @@ namespace PritaDex.Revit.ReinforcementTools.ReinforcementParameters.Model.Wall
             RebarBar = new WallBarItem(owner);
         }
 
-        public WallBarItem RebarBar { get; set; } = new WallBarItem();
+        public WallBarItem RebarBar { get; set; }
         public WallOStirrupHook OStirrupHook { get; set; } = new WallOStirrupHook();
     }
 
