@@ -60,12 +60,15 @@ namespace PritaDex.Tests
             var config = new CustomConfigBaseBase();
             var joins = new ObservableCollection<CustomJoinItemWithType>();
             joins.CollectionChanged += new WallReinforcementTreeWindowVm.Temp(config).CollectionChanged;
-            CustomJoinItemWithType first = new(), second = new(), third = new();
+            CustomJoinItemWithType first = new(), second = new(), third = new(), inserted = new();
             joins.Add(first);
             joins.Add(second);
             joins.Add(third);
             joins.Remove(second);
             Assert.Equal(new[] { first, third }, config.Items.ConvertAll(item => item.JoinItem));
+            joins.Insert(0, inserted);
+            joins.RemoveAt(1);
+            Assert.Equal(new[] { inserted, third }, config.Items.ConvertAll(item => item.JoinItem));
         }
     }
 }

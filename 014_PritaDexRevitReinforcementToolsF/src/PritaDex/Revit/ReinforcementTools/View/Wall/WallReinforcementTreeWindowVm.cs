@@ -475,11 +475,12 @@ namespace PritaDex.Revit.ReinforcementTools.View.Wall
             {
                 if (e.Action == NotifyCollectionChangedAction.Add)
                 {
+                    int index = e.NewStartingIndex;
                     foreach (object itemNew in e.NewItems)
                     {
                         // An added item that is not a CustomJoinItemWithType reaches the
                         // constructor as null.
-                        _from.Items.Add(new CustomItemInConfig(itemNew as CustomJoinItemWithType));
+                        _from.Items.Insert(index++, new CustomItemInConfig(itemNew as CustomJoinItemWithType));
                     }
                 }
                 else if (e.Action == NotifyCollectionChangedAction.Remove)
