@@ -1,5 +1,7 @@
 // Stand-in for the outside Ac.Mui library: strings are looked up in an assembly's string resources
 // for the current Language, and the default given is returned where none is found.
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -11,6 +13,9 @@ namespace Ac.Mui
 {
     public static class Localization
     {
+        private static readonly ConcurrentDictionary<Assembly, List<ResourceManager>> Managers =
+            new ConcurrentDictionary<Assembly, List<ResourceManager>>();
+
         /// <summary>Two-letter code of the interface language.</summary>
         public static string Language { get; set; } = "en";
 
@@ -54,9 +59,11 @@ namespace Ac.Mui
         {
             const string extension = ".resources";
             var culture = new CultureInfo(Language);
-            return assembly.GetManifestResourceNames()
-                .Where(name => name.EndsWith(extension))
-                .Select(name => new ResourceManager(name.Substring(0, name.Length - extension.Length), assembly))
+            // The managers of an assembly are made once, so each keeps the resources it has read.
+            return Managers.GetOrAdd(assembly, _ => assembly.GetManifestResourceNames()
+                    .Where(name => name.EndsWith(extension))
+                    .Select(name => new ResourceManager(name.Substring(0, name.Length - extension.Length), assembly))
+                    .ToList())
                 .Select(manager => manager.GetString(key, culture))
                 .FirstOrDefault(text => text != null);
         }
