@@ -13,18 +13,15 @@ namespace PritaDex.Revit.Extentions.Common.Controls
                 return value;
             else if (value == "Identity Data")
             {
-                value = Localization.GetString("labelIdentityData", "Identity Data.");
-                return value;
+                return Localization.GetString("labelIdentityData", "Identity Data.");
             }
             else if (value == "Other")
             {
-                value = Localization.GetString("labelOther", "Other.");
-                return value;
+                return Localization.GetString("labelOther", "Other.");
             }
             else if (value == "Graphics")
             {
-                value = Localization.GetString("labelGraphics", "Graphics.");
-                return value;
+                return Localization.GetString("labelGraphics", "Graphics.");
             }
             else
                 return value;
