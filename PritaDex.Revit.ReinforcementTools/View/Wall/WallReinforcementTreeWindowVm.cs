@@ -61,7 +61,7 @@ namespace PritaDex.Revit.ReinforcementTools.View.Wall
             // wrapping, so this step cannot move earlier.
             if (_isLoadedNewConfiguration)
             {
-                GetObjectRebarTypes(_reinfConfigVM);
+                ShowRebarResetWarnings(_reinfConfigVM);
             }
             // Tabs are built last because each tab's Data points into the finished view model.
             InitTabs();
@@ -246,7 +246,7 @@ namespace PritaDex.Revit.ReinforcementTools.View.Wall
                     Data = _reinfConfigVM.WallUStirrups.DoorSettings.SideSettings
                 };
 
-                String configuration = Localization.GetString("labelDoorReinforcement", "Door reinforcement"); ;
+                String configuration = Localization.GetString("labelDoorReinforcement", "Door reinforcement");
                 var doorObservableCollectionEx = new ObservableCollectionEx<ITreeViewTabProvider>
                 {
                     edgeTab,
@@ -444,7 +444,7 @@ namespace PritaDex.Revit.ReinforcementTools.View.Wall
         /// Shows the rebar reset warnings for the configuration
         /// </summary>
         /// <param name="propValue"></param>
-        private static void GetObjectRebarTypes(object propValue)
+        private static void ShowRebarResetWarnings(object propValue)
         {
             RebarResetWarningService.ShowWarningsForConfiguration(propValue);
         }
