@@ -33,7 +33,7 @@ namespace PritaDex.Example
         private static void Main()
         {
             var doc = new Document();
-            var wallLine = Line.CreateBound(new XYZ(0, 0, 0), new XYZ(10, 0, 0));
+            var wallLine = Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0));
             var wall = new Element(doc) { Name = "Wall", Category = new Category("Walls"), Location = new LocationCurve(wallLine) };
             var pipeLine = Line.CreateBound(new XYZ(-5, 2, 0), new XYZ(5, 2, 0));
             var pipe = new Element(doc) { Name = "Pipe", Category = new Category("Pipes"), Location = new LocationCurve(pipeLine) };
@@ -43,7 +43,7 @@ namespace PritaDex.Example
             Console.WriteLine("001 radiator: " + new RadiatorSymbolInfo(radiator, 1200, 600));
             Console.WriteLine("001 group name: " + ListViewFieldsTranslation.TranslateGroupField("Identity Data"));
 
-            var lines = new List<Line> { wallLine, pipeLine, Line.CreateBound(new XYZ(0, 0, 0), new XYZ(10, 0, 0)) };
+            var lines = new List<Line> { wallLine, pipeLine, Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0)) };
             Console.WriteLine("002 distinct lines: " + lines.Distinct(new LineComparer()).Count() + " of " + lines.Count);
 
             Console.WriteLine("003 possible cuts: " + new CutsPrecollectorEmpty().CollectPossibleCuts(null, null).Count);
@@ -51,7 +51,7 @@ namespace PritaDex.Example
 
             var rule = new SDRule { IntersectionCategory = "Pipes", IntersectionMaxDistance = 3 };
             var finder = new CachedIntersectionFinder(new ElementHost(wall), rule, new CategoryElementSearcher());
-            foreach (var found in finder.FindIntersectingElements(Line.CreateBound(new XYZ(0, 0, 0), new XYZ(0, 0, 1)), null, new List<XYZ> { XYZ.BasisY }))
+            foreach (var found in finder.FindIntersectingElements(Line.CreateBound(XYZ.Zero, XYZ.BasisZ), null, new List<XYZ> { XYZ.BasisY }))
                 Console.WriteLine("005 intersection: " + found.Item1.Name + " " + found.Item1.Id + " at " + found.Item4);
 
             var description = (DescriptionAttribute)typeof(LoggingType).GetField(nameof(LoggingType.SoftError))

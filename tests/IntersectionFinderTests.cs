@@ -15,7 +15,7 @@ namespace PritaDex.Tests
         private readonly Document _doc = new Document();
         private readonly ElementHost _host;
         private readonly SDRule _rule = new SDRule { IntersectionCategory = "Pipes", IntersectionMaxDistance = 3 };
-        private readonly Line _searchLine = Line.CreateBound(XYZ.Zero, new XYZ(0, 0, 1));
+        private readonly Line _searchLine = Line.CreateBound(XYZ.Zero, XYZ.BasisZ);
         private readonly List<XYZ> _directions = new List<XYZ> { XYZ.BasisY };
 
         public IntersectionFinderTests()

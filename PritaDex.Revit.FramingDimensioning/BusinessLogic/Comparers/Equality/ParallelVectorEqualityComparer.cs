@@ -22,12 +22,12 @@ namespace PritaDex.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality
             // Both senses hash alike: the unit vector is turned so that its first non-zero
             // coordinate is positive. Adding 0.0 turns a rounded -0 into 0.
             var unit = vector.Normalize();
-            var first = System.Math.Abs(unit.X) > Tolerance ? unit.X : System.Math.Abs(unit.Y) > Tolerance ? unit.Y : unit.Z;
+            var first = Math.Abs(unit.X) > Tolerance ? unit.X : Math.Abs(unit.Y) > Tolerance ? unit.Y : unit.Z;
             if (first < 0)
                 unit = -unit;
-            return (System.Math.Round(unit.X, HashDigits) + 0.0).GetHashCode() * 397
-                ^ (System.Math.Round(unit.Y, HashDigits) + 0.0).GetHashCode() * 31
-                ^ (System.Math.Round(unit.Z, HashDigits) + 0.0).GetHashCode();
+            return (Math.Round(unit.X, HashDigits) + 0.0).GetHashCode() * 397
+                ^ (Math.Round(unit.Y, HashDigits) + 0.0).GetHashCode() * 31
+                ^ (Math.Round(unit.Z, HashDigits) + 0.0).GetHashCode();
         }
     }
 }
